@@ -1,0 +1,1 @@
+CREATE TABLE SalesLog (OrderNum TEXT, Item TEXT, Charge TEXT);
