@@ -336,8 +336,7 @@ namespace TouchScreenProgram {
         {
             txtOrder_Totals.Text = "";
             txtTax.Text = "";
-            // Only the display is emptied. The Totals field keeps its value, so the next order
-            // added continues from the old sum.
+            Totals = 0;
             lblTotals.Text = "";
 
         }
