@@ -20,6 +20,8 @@ namespace TouchScreenProgram
 		private System.Windows.Forms.Label label2;
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.Button btnCreate;
+		private System.Data.OleDb.OleDbConnection objConn;
+		private System.Data.OleDb.OleDbCommand objRawGoods;
 		/// <summary>
 		/// Required designer variable.
 		/// </summary>
@@ -67,6 +69,8 @@ namespace TouchScreenProgram
 			this.label2 = new System.Windows.Forms.Label();
 			this.label1 = new System.Windows.Forms.Label();
 			this.btnCreate = new System.Windows.Forms.Button();
+			this.objConn = new System.Data.OleDb.OleDbConnection();
+			this.objRawGoods = new System.Data.OleDb.OleDbCommand();
 			this.SuspendLayout();
 			// 
 			// label4
@@ -92,6 +96,7 @@ namespace TouchScreenProgram
 			this.btnExit.Size = new System.Drawing.Size(128, 23);
 			this.btnExit.TabIndex = 43;
 			this.btnExit.Text = "Exit";
+			this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
 			// 
 			// txtOrderCharge
 			// 
@@ -148,6 +153,26 @@ namespace TouchScreenProgram
 			this.btnCreate.Size = new System.Drawing.Size(128, 23);
 			this.btnCreate.TabIndex = 36;
 			this.btnCreate.Text = "Insert New Inventory";
+			this.btnCreate.Click += new System.EventHandler(this.btnCreate_Click);
+			// 
+			// objConn
+			// 
+			this.objConn.ConnectionString = "Jet OLEDB:Global Partial Bulk Ops=2;Jet OLEDB:Registry Path=;Jet OLEDB:Database L" +
+				"ocking Mode=1;Data Source=\"RawGoods.mdb\";Jet OLEDB:Engine Type=5;Provider=\"Micr" +
+				"osoft.Jet.OLEDB.4.0\";Jet OLEDB:System database=;Jet OLEDB:SFP=False;persist secu" +
+				"rity info=False;Extended Properties=;Mode=Share Deny None;Jet OLEDB:Encrypt Data" +
+				"base=False;Jet OLEDB:Create System Database=False;Jet OLEDB:Don\'t Copy Locale on" +
+				" Compact=False;Jet OLEDB:Compact Without Replica Repair=False;User ID=Admin;Jet O" +
+				"LEDB:Global Bulk Transactions=1";
+			// 
+			// objRawGoods
+			// 
+			this.objRawGoods.CommandText = "INSERT INTO RawGoods(StyleDesc, New_Item, OrderCharge, Quantity) VALUES (?, ?, ?, ?)";
+			this.objRawGoods.Connection = this.objConn;
+			this.objRawGoods.Parameters.Add(new System.Data.OleDb.OleDbParameter("StyleDesc", System.Data.OleDb.OleDbType.VarWChar, 50, "StyleDesc"));
+			this.objRawGoods.Parameters.Add(new System.Data.OleDb.OleDbParameter("New_Item", System.Data.OleDb.OleDbType.VarWChar, 50, "New_Item"));
+			this.objRawGoods.Parameters.Add(new System.Data.OleDb.OleDbParameter("OrderCharge", System.Data.OleDb.OleDbType.VarWChar, 50, "OrderCharge"));
+			this.objRawGoods.Parameters.Add(new System.Data.OleDb.OleDbParameter("Quantity", System.Data.OleDb.OleDbType.VarWChar, 50, "Quantity"));
 			// 
 			// RawGoodsEntry
 			// 
@@ -170,5 +195,22 @@ namespace TouchScreenProgram
 
 		}
 		#endregion
+
+		private void btnCreate_Click(object sender, System.EventArgs e)
+		{
+			objRawGoods.Parameters["StyleDesc"].Value = txtStyleDesc.Text;
+			objRawGoods.Parameters["New_Item"].Value = txtNew_Item.Text;
+			objRawGoods.Parameters["OrderCharge"].Value = txtOrderCharge.Text;
+			objRawGoods.Parameters["Quantity"].Value = txtQuantity.Text;
+			objConn.Open();
+			objRawGoods.ExecuteNonQuery();
+			objConn.Close();
+			MessageBox.Show ("New Inventory Has Been Added To Raw Goods","Inventory Information Message",MessageBoxButtons.OK,MessageBoxIcon.Information);
+		}
+
+		private void btnExit_Click(object sender, System.EventArgs e)
+		{
+			Close();
+		}
 	}
 }
