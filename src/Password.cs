@@ -78,9 +78,9 @@ namespace TouchScreenProgram
 			// 
 			// btnEnter
 			// 
-			this.btnEnter.Location = new System.Drawing.Point(176, 40);
+			this.btnEnter.Location = new System.Drawing.Point(176, 38);
 			this.btnEnter.Name = "btnEnter";
-			this.btnEnter.Size = new System.Drawing.Size(56, 20);
+			this.btnEnter.Size = new System.Drawing.Size(56, 23);
 			this.btnEnter.TabIndex = 2;
 			this.btnEnter.Text = "Enter";
 			this.btnEnter.Click += new System.EventHandler(this.btnEnter_Click);
