@@ -744,8 +744,14 @@ namespace TouchScreenProgram
 				"le on Compact=False;Jet OLEDB:Compact Without Replica Repair=False;User ID=Admin" +
 				";Jet OLEDB:Global Bulk Transactions=1";
 			objConnSwitch.Open();
-			objSwitch.ExecuteNonQuery();
-			objConnSwitch.Close();
+			try
+			{
+				objSwitch.ExecuteNonQuery();
+			}
+			finally
+			{
+				objConnSwitch.Close();
+			}
 		}
 
 		private void chkLockSettings_CheckedChanged(object sender, System.EventArgs e)
@@ -881,14 +887,14 @@ namespace TouchScreenProgram
 
 		private void btnManagement_Click(object sender, System.EventArgs e)
 		{
-			AssignValues();
-			Close();
+			if (AssignValues())
+				Close();
 
 
 		}
 		
 		///////////////////////////////////////   Launch Management Information Here       ////////////////////////////////////////////////
-		private void MyManagement()
+		private bool MyManagement()
 		{
 			if (txtPassword.Text != txtConfirmPassword.Text)
             {
@@ -910,28 +916,41 @@ namespace TouchScreenProgram
 				objManagement.Parameters["UserSeceretAnswer"].Value = m_strAnswer;
 				objConn.ConnectionString ="Jet OLEDB:Global Partial Bulk Ops=2;Jet OLEDB:Registry Path=;Jet OLEDB:Database Locking Mode=1;Data Source=\"PasswordData\\ManagementPassword.mdb\";Jet OLEDB:Engine Type=5;Provider=\"Microsoft.Jet.OLEDB.4.0\";Jet OLEDB:System database=;Jet OLEDB:SFP=False;persist security info=False;Extended Properties=;Mode=Share Deny None;Jet OLEDB:Encrypt Database=False;Jet OLEDB:Create System Database=False;Jet OLEDB:Don't Copy Locale on Compact=False;Jet OLEDB:Compact Without Replica Repair=False;User ID=Admin;Jet OLEDB:Global Bulk Transactions=1";
 				objConn.Open();
-				objManagement.ExecuteNonQuery();
-				objConn.Close();
-				MessageBox.Show ("Thank You New Management Has Been Created","Successful",MessageBoxButtons.OK,MessageBoxIcon.Information);
+				int intRows;
+				try
+				{
+					intRows = objManagement.ExecuteNonQuery();
+				}
+				finally
+				{
+					objConn.Close();
+				}
+				if (intRows != 0)
+				{
+					MessageBox.Show ("Thank You New Management Has Been Created","Successful",MessageBoxButtons.OK,MessageBoxIcon.Information);
+					return true;
+				}
+				MessageBox.Show ("Please Select A Management ID From The List","Management ID Not Found",MessageBoxButtons.OK,MessageBoxIcon.Information);
 			}
+			return false;
 
 		}
 
-		private void AssignValues()
+		private bool AssignValues()
 		{
 			m_strName = txtFullName.Text;
 			m_strJob = txtJobPosition.Text;
 			m_strPassword = txtPassword.Text;
 			m_strQuestions = cboQuestion.Text;
 			m_strAnswer = txtAnswer.Text;
-			MyManagement();
+			return MyManagement();
 		}
 
 		private void Security_Load(object sender, System.EventArgs e)
 		{
 			Form mypassword = new Password();
 			mypassword.ShowDialog();
-			objConn.ConnectionString ="Jet OLEDB:Global Partial Bulk Ops=2;Jet OLEDB:Registry Path=;Jet OLEDB:Database Locking Mode=1;Data Source=\"ManagementPassword.mdb\";Jet OLEDB:Engine Type=5;Provider=\"Microsoft.Jet.OLEDB.4.0\";Jet OLEDB:System database=;Jet OLEDB:SFP=False;persist security info=False;Extended Properties=;Mode=Share Deny None;Jet OLEDB:Encrypt Database=False;Jet OLEDB:Create System Database=False;Jet OLEDB:Don't Copy Locale on Compact=False;Jet OLEDB:Compact Without Replica Repair=False;User ID=Admin;Jet OLEDB:Global Bulk Transactions=1";
+			objConn.ConnectionString ="Jet OLEDB:Global Partial Bulk Ops=2;Jet OLEDB:Registry Path=;Jet OLEDB:Database Locking Mode=1;Data Source=\"PasswordData\\ManagementPassword.mdb\";Jet OLEDB:Engine Type=5;Provider=\"Microsoft.Jet.OLEDB.4.0\";Jet OLEDB:System database=;Jet OLEDB:SFP=False;persist security info=False;Extended Properties=;Mode=Share Deny None;Jet OLEDB:Encrypt Database=False;Jet OLEDB:Create System Database=False;Jet OLEDB:Don't Copy Locale on Compact=False;Jet OLEDB:Compact Without Replica Repair=False;User ID=Admin;Jet OLEDB:Global Bulk Transactions=1";
 			objConn.Open();
 			System.Data.OleDb.OleDbDataReader objReaderList = objManageID.ExecuteReader();
 			while (objReaderList.Read() == true)

@@ -60,7 +60,7 @@ namespace TouchScreenProgram.Tests
 			Environment.CurrentDirectory = dir;
 			foreach (string script in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.sql"))
 				Execute(Path.GetFileNameWithoutExtension(script) + ".mdb", File.ReadAllText(script));
-			File.Copy("ManagementPassword.mdb", Path.Combine("PasswordData", "ManagementPassword.mdb"));
+			File.Move("ManagementPassword.mdb", Path.Combine("PasswordData", "ManagementPassword.mdb"));
 		}
 
 		public static void Execute(string file, string sql, params object[] values)

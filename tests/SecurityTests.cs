@@ -86,19 +86,17 @@ namespace TouchScreenProgram.Tests
 			form.Close();
 		}
 
-		string[] CreateManagement(string password, string confirmation, int question)
+		string[] CreateManagement(string password, string confirmation, int question, int id = 1)
 		{
 			Ui.Click(form, "btnForward");
-			Ui.Get<ComboBox>(form, "cboMID").SelectedIndex = 1;
+			Ui.Get<ComboBox>(form, "cboMID").SelectedIndex = id;
 			Ui.Get<TextBox>(form, "txtFullName").Text = "Ann Lee";
 			Ui.Get<TextBox>(form, "txtJobPosition").Text = "Manager";
 			Ui.Get<TextBox>(form, "txtPassword").Text = password;
 			Ui.Get<TextBox>(form, "txtConfirmPassword").Text = confirmation;
 			Ui.Get<ComboBox>(form, "cboQuestion").SelectedIndex = question;
 			Ui.Get<TextBox>(form, "txtAnswer").Text = "Blue";
-			string[] shown = Ui.Click(form, "btnManagement").ToArray();
-			Assert.True(form.IsDisposed);
-			return shown;
+			return Ui.Click(form, "btnManagement").ToArray();
 		}
 
 		static object[] Stored()
@@ -107,23 +105,23 @@ namespace TouchScreenProgram.Tests
 		}
 
 		[Fact]
-		public void CreateManagementStoresTheEntriesUnderTheChosenId()
+		public void CreateManagementStoresTheEntriesUnderTheChosenIdAndCloses()
 		{
 			Assert.Equal(new[] { "Successful" }, CreateManagement("pw1", "pw1", 2));
+			Assert.True(form.IsDisposed);
 			Assert.Equal(new object[] { "002", "Ann Lee", "Manager", "pw1", "Whats Your Favorite Color", "Blue" }, Stored());
 		}
 
 		[Fact]
-		public void CreateManagementWritesNothingOnAMismatchOrAnIncompleteForm()
+		public void CreateManagementStaysOpenAndWritesNothingOnAMismatchAnIncompleteFormOrNoId()
 		{
+			Assert.Equal(new[] { "Incomplete Form" }, CreateManagement("pw1", "pw1", -1));
 			Assert.Equal(new[] { "Password Miss-Match" }, CreateManagement("pw1", "pw2", 2));
-			foreach (var entry in new[] { new { Password = "", Question = 2 }, new { Password = "pw1", Question = -1 } })
-			{
-				form = new Security();
-				Ui.Run(() => form.Show());
-				Assert.Equal(new[] { "Incomplete Form" }, CreateManagement(entry.Password, entry.Password, entry.Question));
-			}
+			Assert.Equal(new[] { "Incomplete Form" }, CreateManagement("", "", 2));
+			Assert.Equal(new[] { "Management ID Not Found" }, CreateManagement("pw1", "pw1", 2, -1));
+			Assert.False(form.IsDisposed);
 			Assert.Equal(new object[] { "002", DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value }, Stored());
+			form.Close();
 		}
 	}
 }
