@@ -67,7 +67,7 @@ namespace TouchScreenProgram
 		private System.Windows.Forms.Label lblExit;
 		private System.Data.OleDb.OleDbConnection objConnSwitch;
 		private System.Data.OleDb.OleDbCommand objSwitch;
-		private System.Windows.Forms.Label lblTransitNum;
+		private System.Windows.Forms.Label lblSecurityNum;
 		
 		/// <summary>
 		/// Required designer variable.
@@ -158,7 +158,7 @@ namespace TouchScreenProgram
 			this.objManageID = new System.Data.OleDb.OleDbCommand();
 			this.objConnSwitch = new System.Data.OleDb.OleDbConnection();
 			this.objSwitch = new System.Data.OleDb.OleDbCommand();
-			this.lblTransitNum = new System.Windows.Forms.Label();
+			this.lblSecurityNum = new System.Windows.Forms.Label();
 			this.grpSecureCashOut.SuspendLayout();
 			this.grpSystemService.SuspendLayout();
 			this.grpPassword.SuspendLayout();
@@ -657,14 +657,14 @@ namespace TouchScreenProgram
 			this.objSwitch.Parameters.Add(new System.Data.OleDb.OleDbParameter("Exit", System.Data.OleDb.OleDbType.VarWChar, 3, "Exit"));
 			this.objSwitch.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_SecurityNum", System.Data.OleDb.OleDbType.VarWChar, 50, System.Data.ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), "SecurityNum", System.Data.DataRowVersion.Original, null));
 			// 
-			// lblTransitNum
+			// lblSecurityNum
 			// 
-			this.lblTransitNum.Location = new System.Drawing.Point(24, 296);
-			this.lblTransitNum.Name = "lblTransitNum";
-			this.lblTransitNum.Size = new System.Drawing.Size(64, 16);
-			this.lblTransitNum.TabIndex = 13;
-			this.lblTransitNum.Text = "#12112112";
-			this.lblTransitNum.Visible = false;
+			this.lblSecurityNum.Location = new System.Drawing.Point(24, 296);
+			this.lblSecurityNum.Name = "lblSecurityNum";
+			this.lblSecurityNum.Size = new System.Drawing.Size(64, 16);
+			this.lblSecurityNum.TabIndex = 13;
+			this.lblSecurityNum.Text = "#12112112";
+			this.lblSecurityNum.Visible = false;
 			// 
 			// Security
 			// 
@@ -677,7 +677,7 @@ namespace TouchScreenProgram
 			this.Controls.Add(this.btnBackward);
 			this.Controls.Add(this.grpSecureCashOut);
 			this.Controls.Add(this.grpSystemService);
-			this.Controls.Add(this.lblTransitNum);
+			this.Controls.Add(this.lblSecurityNum);
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.MinimumSize = new System.Drawing.Size(648, 360);
 			this.Name = "Security";
@@ -728,7 +728,7 @@ namespace TouchScreenProgram
 
 		private void ExecuteSwitchValues()
 		{
-			objSwitch.Parameters["Original_SecurityNum"].Value = lblTransitNum.Text;
+			objSwitch.Parameters["Original_SecurityNum"].Value = lblSecurityNum.Text;
 			objSwitch.Parameters["Settings"].Value =lblSettings.Text;
 			objSwitch.Parameters["Inventory"].Value = lblInventory.Text;
 			objSwitch.Parameters["Employment"].Value= lblEmployment.Text;
