@@ -24,7 +24,7 @@ namespace TouchScreenProgram {
         private System.Windows.Forms.TextBox txtOrder_Totals;
         private System.Windows.Forms.Label label3;
         private decimal Order_Totals;
-        private decimal Tax_Included;
+        private decimal Tax_Rate;
         private decimal Totals;
         private decimal Tax;
         private decimal Overall_Totals;
@@ -303,14 +303,14 @@ namespace TouchScreenProgram {
             {
                 try
                 {
-                    Tax_Included = Decimal.Parse(txtTax.Text);
+                    Tax_Rate = Decimal.Parse(txtTax.Text);
                     // Totals is read back from the label. Once a currency string with its symbol
                     // is shown there, a second click fails to parse and shows the error, so tax is
                     // never added twice.
                     Totals = Decimal.Parse(lblTotals.Text);
                     // The rate is a fraction: 0.07 on a total of 100 gives a tax of 7 and an
                     // overall 107, shown as currency in the current culture.
-                    Tax = Tax_Included * Totals;
+                    Tax = Tax_Rate * Totals;
                     Overall_Totals = Tax + Totals;
                     lblTotals.Text = String.Format("{0:C}", Overall_Totals);
                  }
