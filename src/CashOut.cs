@@ -263,8 +263,7 @@ namespace TouchScreenProgram {
             //OLEDB Adapter Statements            
             daSalesLog.Fill(dsSalesLog1);
             // The label text only builds the grid caption, and the label stays hidden.
-            string MyStr = "Purchases For";
-            lblDate.Text = Convert.ToString(MyStr + " " + System.DateTime.Now);
+            lblDate.Text = "Purchases For " + System.DateTime.Now;
             //This Sets the Data Grid Header to the Day and Date
             datSaleGrid.CaptionText = lblDate.Text;
             lblDate.Show();

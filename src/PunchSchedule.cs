@@ -351,7 +351,7 @@ namespace TouchScreenProgram
 		{
             // Tapping the other clock button later overwrites this, so the last choice wins.
             strMessage = "Clock/In";
-			lblTime.Text = Convert.ToString(strMessage + " " + DateTime.Now);
+			lblTime.Text = strMessage + " " + DateTime.Now;
 			lblTime.Show();
 			lblTime.Visible=true;
 		}
@@ -359,7 +359,7 @@ namespace TouchScreenProgram
 		private void btnClockOut_Click(object sender, System.EventArgs e)
 		{
             strMessage = "Clock/Out";
-            lblTime.Text = Convert.ToString(strMessage + " " + DateTime.Now);
+            lblTime.Text = strMessage + " " + DateTime.Now;
             lblTime.Show();
             lblTime.Visible=true;
 		}
@@ -368,7 +368,7 @@ namespace TouchScreenProgram
 		{
             // strMessage is still null here, and concatenating null gives an empty string, so the
             // label shows a leading space and the time.
-            lblTime.Text = Convert.ToString(strMessage + " " + DateTime.Now);
+            lblTime.Text = strMessage + " " + DateTime.Now;
 			lblTime.Show();
 			lblTime.Visible=true;
 		}
